@@ -72,14 +72,7 @@ namespace ZalleDor
             try
             { 
                 VariablesWatchListRecords item = WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign);
-                bool _inList = false;
-                if (item != null)
-                {
-                    _inList = true;
-                }
-
-
-                return _inList;
+                return item != null;
             }
             catch
             {
