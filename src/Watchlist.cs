@@ -30,14 +30,14 @@ namespace ZalleDor
                     List<string> lines = FileFunctions.ReadAsciiFile(CheckFile, true);
                     foreach (string line in lines)
                     {
-                        VariablesWatchListRecords _tempWatchlist = new VariablesWatchListRecords();
+                        VariablesWatchListRecords record = new VariablesWatchListRecords();
                         // Each line needs at least two fields; a line with fewer throws and stops
                         // loading, keeping the lines read so far.
                         List<string> fields = StringFunctions.ParseCommaDelimitedData(line);
 
-                        _tempWatchlist.Call = fields[0];
-                        _tempWatchlist.Description = fields[1];
-                        WatchListRecords.WatchlistRecords.Add(_tempWatchlist);
+                        record.Call = fields[0];
+                        record.Description = fields[1];
+                        WatchListRecords.WatchlistRecords.Add(record);
 
                     }
                 }
